@@ -40,10 +40,10 @@ public class AdvertisementManager : MonoBehaviour {
     //show an ad depending on a random
     public void showAdWithPercentage()
     {
-        // Random.Range with ints excludes the upper bound, so this yields 1 to 100; with the
-        // strict less-than, an adPercentage of 30 shows an ad for values 1 to 29.
+        // Random.Range with ints excludes the upper bound, so this yields 1 to 100; an
+        // adPercentage of 30 shows an ad for values 1 to 30.
         randomValue = Random.Range(1,101);
-        if(randomValue < adPercentage && !noAds)
+        if(randomValue <= adPercentage && !noAds)
         {
             Advertisement.Show();
             print("adShowed");

@@ -82,7 +82,7 @@ public class raidCalculator : MonoBehaviour
 	/// Adds to the totals rather than replacing them, so two calls in a row double the result
 	/// unless ResetValues runs between.
 	/// </summary>
-	void Calculate ()
+	public void Calculate ()
 	{
 		// Labels must match exactly, including capitals. Only foundation and wall names are
 		// handled; any other value, including the empty one ResetValues leaves, adds nothing.
@@ -171,7 +171,7 @@ public class raidCalculator : MonoBehaviour
 	/// <summary>
 	/// Call after Calculate or ResetValues, since neither writes the count labels.
 	/// </summary>
-	void UpdateTxt ()
+	public void UpdateTxt ()
 	{
 		rocketsTxt.text 		= rockets.ToString();
 		timedExplosivesTxt.text = timedExplosive.ToString();
@@ -187,7 +187,7 @@ public class raidCalculator : MonoBehaviour
 	/// Clears totals, all piece counts and both selections. Count labels keep their old numbers
 	/// until UpdateTxt runs.
 	/// </summary>
-	void ResetValues ()
+	public void ResetValues ()
 	{
 		rockets 			= 0;
 		hvRockets 			= 0;
