@@ -91,9 +91,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class Behaviour : Component { }
-
-	public class MonoBehaviour : Behaviour
+	public class MonoBehaviour : Component
 	{
 		/// <summary>Calls the named method of this behaviour on the first frame once the time has passed.</summary>
 		public void Invoke(string methodName, float time)
@@ -108,7 +106,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>Keeps the triggers it is given, so a host can read the last one.</summary>
-	public class Animator : Behaviour
+	public class Animator : Component
 	{
 		public readonly List<string> triggers = new List<string>();
 		public void SetTrigger(string name) { triggers.Add(name); }

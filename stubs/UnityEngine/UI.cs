@@ -10,7 +10,7 @@ namespace UnityEngine.UI
 {
 	public class Text : EventSystems.UIBehaviour
 	{
-		public const float lineHeight = 20;
+		const float lineHeight = 20;
 		public string text = "";
 		/// <summary>The height that the text needs: one line height for each line.</summary>
 		public float preferredHeight => string.IsNullOrEmpty(text) ? 0 : text.Split('\n').Length * lineHeight;
