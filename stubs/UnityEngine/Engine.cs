@@ -10,7 +10,7 @@ namespace UnityEngine
 	public static class Time
 	{
 		public static float deltaTime { get; internal set; }
-		public static float time { get; internal set; }
+		internal static float time { get; set; }
 	}
 
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
