@@ -297,9 +297,9 @@ public class buildCalculator : MonoBehaviour {
             if (level == 4)
             {
                 wood += (25 * ammount);
-                // Foundation stairs use half-piece costs in every other tier but take the full 25
-                // high-quality metal here.
-                hq += (25 * ammount);
+                // Foundation stairs use half-piece costs, so 25 high-quality metal is halved and
+                // rounded up to 13.
+                hq += (13 * ammount);
             }
         }
 

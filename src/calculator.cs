@@ -227,9 +227,12 @@ public class calculator : MonoBehaviour {
 		// cleared.
 		if(theItemSelector.ammountString.Length > 0)
 		{
-			// int.Parse throws on text that is not a whole number or is out of int range. The
-			// caller has to keep the string numeric.
-			ammountMultiplier = int.Parse(theItemSelector.ammountString);
+			// Text that is not a whole number, such as a lone minus sign while typing, is skipped
+			// the same way.
+			if(int.TryParse(theItemSelector.ammountString, out int typed))
+			{
+				ammountMultiplier = typed;
+			}
 		}
 	}
 

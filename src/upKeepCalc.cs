@@ -52,9 +52,9 @@ public class upKeepCalc : MonoBehaviour
     void Update()
     {
         // Runs every frame, so ammount always mirrors the quantity field and every add handler
-        // reads the latest value. int.Parse throws on empty or non-numeric text, so the field must
-        // always hold digits for the rest of this method to run.
-        ammount = int.Parse(amountTxt.text);
+        // reads the latest value. Empty or non-numeric text, such as a lone minus sign while
+        // typing, counts as zero.
+        int.TryParse(amountTxt.text, out ammount);
     }
     /// <summary>
     /// Clears every tier highlight so that exactly one button looks selected after a tier method

@@ -68,10 +68,12 @@ public class JobTests
 	}
 
 	[Fact]
-	public void EmptiedAmountFieldKeepsTheLastAmount()
+	public void EmptiedOrMinusAmountFieldKeepsTheLastAmount()
 	{
 		Play(Craft("GunPowder", "3"));
 		Play(Craft("Bandage", ""));
+		Assert.StartsWith("X3 Bandage:", scene.Get<calculator>().SelectedItem.text);
+		Assert.Equal("", Caught(true, Craft("Bandage", "-")));
 		Assert.StartsWith("X3 Bandage:", scene.Get<calculator>().SelectedItem.text);
 	}
 
@@ -84,6 +86,9 @@ public class JobTests
 		Assert.False(build.tierPanel.activeSelf);
 		Assert.Equal(new[] { "150", "900", "3" }, new[] { build.woodText.text, build.stoneText.text, build.ammountTxt.text });
 		Assert.Equal("New: 3 Foundation\n(Stone)\n", build.infoTxt.text);
+
+		Play("buildCalculator Reset", "buildCalculator FoundationStairs", "buildCalculator Level4", "buildCalculator New");
+		Assert.Equal(new[] { 75, 39 }, new[] { build.wood, build.hq });
 	}
 
 	[Fact]
@@ -144,13 +149,12 @@ public class JobTests
 	}
 
 	[Fact]
-	public void EmptiedAmountTextLogsTheErrorAndKeepsTheAmount()
+	public void MinusAmountTextCountsAsZero()
 	{
 		Play("set upKeepCalc.amountTxt 4");
-		var errors = Caught(true, "set upKeepCalc.amountTxt", "upKeepCalc Foundation");
-		Assert.Contains("upKeepCalc.Update: FormatException", errors);
-		Assert.Equal(4, scene.Get<upKeepCalc>().ammount);
-		Assert.Equal(20, scene.Get<upKeepCalc>().wood);
+		Assert.Equal("", Caught(true, "set upKeepCalc.amountTxt -", "upKeepCalc Foundation"));
+		Assert.Equal(0, scene.Get<upKeepCalc>().wood);
+		Assert.Equal("0 Foundation\n(twig)\n", scene.Get<upKeepCalc>().text.text);
 	}
 
 	// 4. Raid calculator
