@@ -1703,8 +1703,8 @@ public class calculator : MonoBehaviour {
 			GameObject hqTxtClone = Instantiate(hqTxt);
 			hqTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = hqTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = hqTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+hqMetal;
 		}
 
@@ -1714,8 +1714,8 @@ public class calculator : MonoBehaviour {
 			GameObject hqTxtClone = Instantiate(MainhqTxt);
 			hqTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = hqTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = hqTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainhqMetal;
 		}
 
@@ -1723,8 +1723,8 @@ public class calculator : MonoBehaviour {
 			GameObject lowFuelTxtClone = Instantiate(lowFuelTxt);
 			lowFuelTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = lowFuelTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = lowFuelTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+lowGradeFuel;
 		}
 
@@ -1732,8 +1732,8 @@ public class calculator : MonoBehaviour {
 			GameObject lowFuelTxtClone = Instantiate(MainlowFuelTxt);
 			lowFuelTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = lowFuelTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = lowFuelTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainlowGradeFuel;
 		}
 
@@ -1741,8 +1741,8 @@ public class calculator : MonoBehaviour {
 			GameObject gunpowderTxtClone = Instantiate(gunpowderTxt);
 			gunpowderTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = gunpowderTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = gunpowderTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+gunpowder;
 		}
 
@@ -1750,8 +1750,8 @@ public class calculator : MonoBehaviour {
 			GameObject gunpowderTxtClone = Instantiate(MaingunpowderTxt);
 			gunpowderTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = gunpowderTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = gunpowderTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+Maingunpowder;
 		}
 
@@ -1759,8 +1759,8 @@ public class calculator : MonoBehaviour {
 			GameObject explosivesTxtClone = Instantiate(explosivesTxt);
 			explosivesTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = explosivesTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = explosivesTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+explosives;
 		}
 
@@ -1768,8 +1768,8 @@ public class calculator : MonoBehaviour {
 			GameObject explosivesTxtClone = Instantiate(MainexplosivesTxt);
 			explosivesTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = explosivesTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = explosivesTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+Mainexplosives;
 		}
 
@@ -1777,8 +1777,8 @@ public class calculator : MonoBehaviour {
 			GameObject woodTxtClone = Instantiate(woodTxt);
 			woodTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = woodTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = woodTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+wood;
 		}
 
@@ -1786,8 +1786,8 @@ public class calculator : MonoBehaviour {
 			GameObject woodTxtClone = Instantiate(MainwoodTxt);
 			woodTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = woodTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = woodTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+Mainwood;
 		}
 
@@ -1795,8 +1795,8 @@ public class calculator : MonoBehaviour {
 			GameObject stoneTxtClone = Instantiate(stoneTxt);
 			stoneTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = stoneTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = stoneTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+stone;
 		}
 
@@ -1804,8 +1804,8 @@ public class calculator : MonoBehaviour {
 			GameObject stoneTxtClone = Instantiate(MainstoneTxt);
 			stoneTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = stoneTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = stoneTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+Mainstone;
 		}
 
@@ -1813,8 +1813,8 @@ public class calculator : MonoBehaviour {
 			GameObject leatherTxtClone = Instantiate(leatherTxt);
 			leatherTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = leatherTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = leatherTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+leather;
 		}
 
@@ -1822,8 +1822,8 @@ public class calculator : MonoBehaviour {
 			GameObject leatherTxtClone = Instantiate(MainleatherTxt);
 			leatherTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = leatherTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = leatherTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+Mainleather;
 		}
 
@@ -1831,8 +1831,8 @@ public class calculator : MonoBehaviour {
 			GameObject metalpipeTxtClone = Instantiate(metalpipeTxt);
 			metalpipeTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = metalpipeTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = metalpipeTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+metalpipe;
 		}
 
@@ -1840,8 +1840,8 @@ public class calculator : MonoBehaviour {
 			GameObject metalpipeTxtClone = Instantiate(MainmetalpipeTxt);
 			metalpipeTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = metalpipeTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = metalpipeTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+Mainmetalpipe;
 		}
 
@@ -1849,8 +1849,8 @@ public class calculator : MonoBehaviour {
 			GameObject sewingKitTxtClone = Instantiate(sewingKitTxt);
 			sewingKitTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = sewingKitTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = sewingKitTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+sewingKit;
 		}
 
@@ -1858,8 +1858,8 @@ public class calculator : MonoBehaviour {
 			GameObject sewingKitTxtClone = Instantiate(MainsewingKitTxt);
 			sewingKitTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = sewingKitTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = sewingKitTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainsewingKit;
 		}
 
@@ -1867,8 +1867,8 @@ public class calculator : MonoBehaviour {
 			GameObject ropeTxtClone = Instantiate(ropeTxt);
 			ropeTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = ropeTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = ropeTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+rope;
 		}
 
@@ -1876,8 +1876,8 @@ public class calculator : MonoBehaviour {
 			GameObject ropeTxtClone = Instantiate(MainropeTxt);
 			ropeTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = ropeTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = ropeTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+Mainrope;
 		}
 
@@ -1885,8 +1885,8 @@ public class calculator : MonoBehaviour {
 			GameObject metalSpringTxtClone = Instantiate(metalSpringTxt);
 			metalSpringTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = metalSpringTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = metalSpringTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+metalSpring;
 		}
 
@@ -1894,8 +1894,8 @@ public class calculator : MonoBehaviour {
 			GameObject metalSpringTxtClone = Instantiate(MainmetalSpringTxt);
 			metalSpringTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = metalSpringTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = metalSpringTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainmetalSpring;
 		}
 
@@ -1903,8 +1903,8 @@ public class calculator : MonoBehaviour {
 			GameObject gearsTxtClone = Instantiate(gearsTxt);
 			gearsTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = gearsTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = gearsTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+gears;
 		}
 
@@ -1912,8 +1912,8 @@ public class calculator : MonoBehaviour {
 			GameObject gearsTxtClone = Instantiate(MaingearsTxt);
 			gearsTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = gearsTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = gearsTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+Maingears;
 		}
 
@@ -1921,8 +1921,8 @@ public class calculator : MonoBehaviour {
 			GameObject techTrashTxtClone = Instantiate(techTrashTxt);
 			techTrashTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = techTrashTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = techTrashTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+techTrash;
 		}
 
@@ -1930,8 +1930,8 @@ public class calculator : MonoBehaviour {
 			GameObject techTrashTxtClone = Instantiate(MaintechTrashTxt);
 			techTrashTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = techTrashTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = techTrashTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MaintechTrash;
 		}
 
@@ -1939,8 +1939,8 @@ public class calculator : MonoBehaviour {
 			GameObject roadSignsTxtClone = Instantiate(roadSignsTxt);
 			roadSignsTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = roadSignsTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = roadSignsTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+roadSigns;
 		}
 
@@ -1948,8 +1948,8 @@ public class calculator : MonoBehaviour {
 			GameObject roadSignsTxtClone = Instantiate(MainroadSignsTxt);
 			roadSignsTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = roadSignsTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = roadSignsTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainroadSigns;
 		}
 
@@ -1957,8 +1957,8 @@ public class calculator : MonoBehaviour {
 			GameObject metalBladeTxtClone = Instantiate(metalBladeTxt);
 			metalBladeTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = metalBladeTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = metalBladeTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+metalBlade;
 		}		
 
@@ -1966,8 +1966,8 @@ public class calculator : MonoBehaviour {
 			GameObject metalBladeTxtClone = Instantiate(MainmetalBladeTxt);
 			metalBladeTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = metalBladeTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = metalBladeTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainmetalBlade;
 		}
 
@@ -1975,8 +1975,8 @@ public class calculator : MonoBehaviour {
 			GameObject emptyPropaneTankTxtClone = Instantiate(emptyPropaneTankTxt);
 			emptyPropaneTankTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = emptyPropaneTankTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = emptyPropaneTankTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+emptyPropaneTank;
 		}
 
@@ -1984,8 +1984,8 @@ public class calculator : MonoBehaviour {
 			GameObject emptyPropaneTankTxtClone = Instantiate(MainemptyPropaneTankTxt);
 			emptyPropaneTankTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = emptyPropaneTankTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = emptyPropaneTankTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainemptyPropaneTank;
 		}
 
@@ -1993,8 +1993,8 @@ public class calculator : MonoBehaviour {
 			GameObject rifleBodyTxtClone = Instantiate(rifleBodyTxt);
 			rifleBodyTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = rifleBodyTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = rifleBodyTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+rifleBody;
 		}
 
@@ -2002,8 +2002,8 @@ public class calculator : MonoBehaviour {
 			GameObject rifleBodyTxtClone = Instantiate(MainrifleBodyTxt);
 			rifleBodyTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = rifleBodyTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = rifleBodyTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainrifleBody;
 		}
 
@@ -2011,8 +2011,8 @@ public class calculator : MonoBehaviour {
 			GameObject semiAutoBodyTxtClone = Instantiate(semiAutoBodyTxt);
 			semiAutoBodyTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = semiAutoBodyTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = semiAutoBodyTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+semiAutoBody;
 		}
 
@@ -2020,8 +2020,8 @@ public class calculator : MonoBehaviour {
 			GameObject semiAutoBodyTxtClone = Instantiate(MainsemiAutoBodyTxt);
 			semiAutoBodyTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = semiAutoBodyTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = semiAutoBodyTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainsemiAutoBody;
 		}
 
@@ -2029,8 +2029,8 @@ public class calculator : MonoBehaviour {
 			GameObject smgBodyTxtClone = Instantiate(smgBodyTxt);
 			smgBodyTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = smgBodyTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = smgBodyTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+smgBody;
 		}
 
@@ -2038,8 +2038,8 @@ public class calculator : MonoBehaviour {
 			GameObject smgBodyTxtClone = Instantiate(MainsmgBodyTxt);
 			smgBodyTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = smgBodyTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = smgBodyTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainsmgBody;
 		}
 
@@ -2047,8 +2047,8 @@ public class calculator : MonoBehaviour {
 			GameObject cctvCameraTxtClone = Instantiate(cctvCameraTxt);
 			cctvCameraTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = cctvCameraTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = cctvCameraTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+cctvCamera;
 		}
 
@@ -2056,8 +2056,8 @@ public class calculator : MonoBehaviour {
 			GameObject cctvCameraTxtClone = Instantiate(MaincctvCameraTxt);
 			cctvCameraTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = cctvCameraTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = cctvCameraTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MaincctvCamera;
 		}
 
@@ -2065,8 +2065,8 @@ public class calculator : MonoBehaviour {
 			GameObject targetingComputerTxtClone = Instantiate(targetingComputerTxt);
 			targetingComputerTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = targetingComputerTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = targetingComputerTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+targetingComputer;
 		}
 
@@ -2074,8 +2074,8 @@ public class calculator : MonoBehaviour {
 			GameObject targetingComputerTxtClone = Instantiate(MaintargetingComputerTxt);
 			targetingComputerTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = targetingComputerTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = targetingComputerTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MaintargetingComputer;
 		}
 
@@ -2083,8 +2083,8 @@ public class calculator : MonoBehaviour {
 			GameObject emptyCanOfBeansTxtClone = Instantiate(emptyCanOfBeansTxt);
 			emptyCanOfBeansTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = emptyCanOfBeansTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = emptyCanOfBeansTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+emptyCanOfBeans;
 		}
 
@@ -2092,8 +2092,8 @@ public class calculator : MonoBehaviour {
 			GameObject emptyCanOfBeansTxtClone = Instantiate(MainemptyCanOfBeansTxt);
 			emptyCanOfBeansTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = emptyCanOfBeansTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = emptyCanOfBeansTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainemptyCanOfBeans;
 		}
 
@@ -2101,8 +2101,8 @@ public class calculator : MonoBehaviour {
 			GameObject boneFragmentsTxtClone = Instantiate(boneFragmentsTxt);
 			boneFragmentsTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = boneFragmentsTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = boneFragmentsTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+boneFragments;
 		}
 
@@ -2110,8 +2110,8 @@ public class calculator : MonoBehaviour {
 			GameObject boneFragmentsTxtClone = Instantiate(MainboneFragmentsTxt);
 			boneFragmentsTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = boneFragmentsTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = boneFragmentsTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainboneFragments;
 		}
 
@@ -2119,8 +2119,8 @@ public class calculator : MonoBehaviour {
 			GameObject beanCanGrenadeTxtClone = Instantiate(beanCanGrenadeTxt);
 			beanCanGrenadeTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = beanCanGrenadeTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = beanCanGrenadeTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+beanCanGrenade;
 		}
 
@@ -2128,8 +2128,8 @@ public class calculator : MonoBehaviour {
 			GameObject beanCanGrenadeTxtClone = Instantiate(MainbeanCanGrenadeTxt);
 			beanCanGrenadeTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = beanCanGrenadeTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = beanCanGrenadeTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainbeanCanGrenade;
 		}
 
@@ -2137,8 +2137,8 @@ public class calculator : MonoBehaviour {
 			GameObject smallStashTxtClone = Instantiate(smallStashTxt);
 			smallStashTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = smallStashTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = smallStashTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+smallStash;
 		}
 
@@ -2146,8 +2146,8 @@ public class calculator : MonoBehaviour {
 			GameObject smallStashTxtClone = Instantiate(MainsmallStashTxt);
 			smallStashTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = smallStashTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = smallStashTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainsmallStash;
 		}
 
@@ -2156,8 +2156,8 @@ public class calculator : MonoBehaviour {
 			GameObject xtraExtraClothTxtClone = Instantiate(xtraExtraClothTxt);
 			xtraExtraClothTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = xtraExtraClothTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = xtraExtraClothTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+xtraExtraCloth;
 		}
 
@@ -2165,8 +2165,8 @@ public class calculator : MonoBehaviour {
 			GameObject extraExplosivesTxtClone = Instantiate(extraExplosivesTxt);
 			extraExplosivesTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = extraExplosivesTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = extraExplosivesTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+extraExplosives;
 		}		
 
@@ -2174,8 +2174,8 @@ public class calculator : MonoBehaviour {
 			GameObject extraBcanGrenadeTxtClone = Instantiate(extraBcanGrenadeTxt);
 			extraBcanGrenadeTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = extraBcanGrenadeTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = extraBcanGrenadeTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+extraBcanGrenade;
 		}
 
@@ -2183,8 +2183,8 @@ public class calculator : MonoBehaviour {
 			GameObject metalTxtClone = Instantiate(metalTxt);
 			metalTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = metalTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = metalTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+metalFrags;
 		}
 
@@ -2192,8 +2192,8 @@ public class calculator : MonoBehaviour {
 			GameObject metalTxtClone = Instantiate(MainmetalTxt);
 			metalTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = metalTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = metalTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainmetalFrags;
 		}
 
@@ -2202,8 +2202,8 @@ public class calculator : MonoBehaviour {
 			GameObject xtraExtraMetalTxtClone = Instantiate(xtraExtraMetalTxt);
 			xtraExtraMetalTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = xtraExtraMetalTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = xtraExtraMetalTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+xtraExtraMetal;
 		}
 
@@ -2211,8 +2211,8 @@ public class calculator : MonoBehaviour {
 			GameObject extraGunpowderTxtClone = Instantiate(extraGunpowderTxt);
 			extraGunpowderTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = extraGunpowderTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = extraGunpowderTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+extraGunPowder;
 		}
 
@@ -2220,8 +2220,8 @@ public class calculator : MonoBehaviour {
 			GameObject xtraExtraGunPowderTxtClone = Instantiate(xtraExtraGunPowderTxt);
 			xtraExtraGunPowderTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = xtraExtraGunPowderTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = xtraExtraGunPowderTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+xtraExtraGunPowder;
 		}
 
@@ -2229,8 +2229,8 @@ public class calculator : MonoBehaviour {
 			GameObject sulfurTxtClone = Instantiate(sulfurTxt);
 			sulfurTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = sulfurTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = sulfurTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+sulfur;
 		}
 
@@ -2238,16 +2238,16 @@ public class calculator : MonoBehaviour {
 			GameObject coalTxtClone = Instantiate(coalTxt);
 			coalTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = coalTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = coalTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+charcoal;
 		}
 		if(Mainsulfur>0){								
 			GameObject sulfurTxtClone = Instantiate(MainsulfurTxt);
 			sulfurTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = sulfurTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = sulfurTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+Mainsulfur;
 		}
 
@@ -2255,8 +2255,8 @@ public class calculator : MonoBehaviour {
 			GameObject coalTxtClone = Instantiate(MaincoalTxt);
 			coalTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = coalTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = coalTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+Maincharcoal;
 		}
 
@@ -2264,8 +2264,8 @@ public class calculator : MonoBehaviour {
 			GameObject extraStashTxtClone = Instantiate(extraStashTxt);
 			extraStashTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = extraStashTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = extraStashTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+extraStash;
 		}
 
@@ -2273,8 +2273,8 @@ public class calculator : MonoBehaviour {
 			GameObject xtraExtraStashTxtClone = Instantiate(xtraExtraStashTxt);
 			xtraExtraStashTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = xtraExtraStashTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = xtraExtraStashTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+xtraExtraStash;
 		}
 
@@ -2282,8 +2282,8 @@ public class calculator : MonoBehaviour {
 			GameObject extraLowGradeTxtClone = Instantiate(extraLowGradeTxt);
 			extraLowGradeTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = extraLowGradeTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = extraLowGradeTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+extraLowGrade;
 		}
 
@@ -2291,8 +2291,8 @@ public class calculator : MonoBehaviour {
 			GameObject xtraExtraLowGradeTxtClone = Instantiate(xtraExtraLowGradeTxt);
 			xtraExtraLowGradeTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = xtraExtraLowGradeTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = xtraExtraLowGradeTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+xtraExtraLowGrade;
 		}
 
@@ -2300,8 +2300,8 @@ public class calculator : MonoBehaviour {
 			GameObject clothTxtClone = Instantiate(clothTxt);
 			clothTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = clothTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = clothTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+cloth;
 		}
 
@@ -2309,8 +2309,8 @@ public class calculator : MonoBehaviour {
 			GameObject clothTxtClone = Instantiate(MainclothTxt);
 			clothTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = clothTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = clothTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+Maincloth;
 		}
 
@@ -2318,8 +2318,8 @@ public class calculator : MonoBehaviour {
 			GameObject animalFatTxtClone = Instantiate(animalFatTxt);
 			animalFatTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = animalFatTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = animalFatTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+animalFat;
 		}
 
@@ -2327,8 +2327,8 @@ public class calculator : MonoBehaviour {
 			GameObject animalFatTxtClone = Instantiate(MainanimalFatTxt);
 			animalFatTxtClone.transform.SetParent(parentGO.transform, false);
 
-			Transform modeChild = animalFatTxtClone.transform.Find("AmountTxt");
-			Text theText = modeChild.GetComponent<Text>();
+			Transform amountChild = animalFatTxtClone.transform.Find("AmountTxt");
+			Text theText = amountChild.GetComponent<Text>();
 			theText.text = "x"+MainanimalFat;
 		}
 		// Must run before the zeroing below, because it reads the ore counts.
