@@ -199,7 +199,7 @@ public class upKeepCalc : MonoBehaviour
             highQualityMetal += 3 * ammount;
         }
         // Each entry takes two lines: the count and name, then the tier in brackets.
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         // Closes the add menu after every entry, so each addition needs the panel to be reopened.
         ClosePanel();
@@ -238,7 +238,7 @@ public class upKeepCalc : MonoBehaviour
             levelTxt = "armored";
             highQualityMetal += 2 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
 
@@ -278,7 +278,7 @@ public class upKeepCalc : MonoBehaviour
             // costs 2. The handlers do not share a table, so each cost must be edited in place.
             highQualityMetal += 1 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
 
@@ -316,7 +316,7 @@ public class upKeepCalc : MonoBehaviour
             levelTxt = "armored";
             highQualityMetal += 2 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
 
@@ -354,7 +354,7 @@ public class upKeepCalc : MonoBehaviour
             levelTxt = "armored";
             highQualityMetal += 1 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
 
@@ -392,7 +392,7 @@ public class upKeepCalc : MonoBehaviour
             levelTxt = "armored";
             highQualityMetal += 2 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
 
@@ -432,7 +432,7 @@ public class upKeepCalc : MonoBehaviour
             // match the foundation.
             highQualityMetal += 2 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
 
@@ -470,7 +470,7 @@ public class upKeepCalc : MonoBehaviour
             levelTxt = "armored";
             highQualityMetal += 2 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
 
@@ -489,7 +489,7 @@ public class upKeepCalc : MonoBehaviour
         }
         wood += 30 * ammount;
         // There is no bracketed tier here, because the door's material is already in its name.
-        text.text += string.Empty + ammount + " " + typeTxt + "\n";
+        text.text += ammount + " " + typeTxt + "\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -502,7 +502,7 @@ public class upKeepCalc : MonoBehaviour
 
         }
         metal += 15 * ammount;
-        text.text += string.Empty + ammount + " " + typeTxt + "\n";
+        text.text += ammount + " " + typeTxt + "\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -515,7 +515,7 @@ public class upKeepCalc : MonoBehaviour
 
         }
         highQualityMetal +=2 * ammount;
-        text.text += string.Empty + ammount + " " + typeTxt + "\n";
+        text.text += ammount + " " + typeTxt + "\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -552,7 +552,7 @@ public class upKeepCalc : MonoBehaviour
             levelTxt = "armored";
             highQualityMetal += 2 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -589,7 +589,7 @@ public class upKeepCalc : MonoBehaviour
             levelTxt = "armored";
             highQualityMetal += 1 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -603,7 +603,7 @@ public class upKeepCalc : MonoBehaviour
         }
         // Twice the single wooden door: 60 × 2 = 120 wood for two double doors.
         wood += 60 * ammount;
-        text.text += string.Empty + ammount + " " + typeTxt + "\n";
+        text.text += ammount + " " + typeTxt + "\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -619,7 +619,7 @@ public class upKeepCalc : MonoBehaviour
         // doors that is 120 wood and 60 metal.
         wood += 60 * ammount;
         metal +=30 * ammount;
-        text.text += string.Empty + ammount + " " + typeTxt + "\n";
+        text.text += ammount + " " + typeTxt + "\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -633,7 +633,7 @@ public class upKeepCalc : MonoBehaviour
         }
         // Costs 3 high-quality metal per door, against 2 for the single armored door.
         highQualityMetal += 3 * ammount;
-        text.text += string.Empty + ammount + " " + typeTxt + "\n";
+        text.text += ammount + " " + typeTxt + "\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -670,7 +670,7 @@ public class upKeepCalc : MonoBehaviour
             levelTxt = "armored";
             highQualityMetal += 2 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
 
@@ -708,7 +708,7 @@ public class upKeepCalc : MonoBehaviour
             levelTxt = "armored";
             highQualityMetal += 1 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -745,7 +745,7 @@ public class upKeepCalc : MonoBehaviour
             levelTxt = "armored";
             highQualityMetal += 2 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
 
@@ -783,7 +783,7 @@ public class upKeepCalc : MonoBehaviour
             levelTxt = "armored";
             highQualityMetal += 1 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
 
@@ -821,7 +821,7 @@ public class upKeepCalc : MonoBehaviour
             levelTxt = "armored";
             highQualityMetal += 3 * ammount;
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -899,7 +899,7 @@ public class upKeepCalc : MonoBehaviour
         }
         // A template is listed as a single entry under its layout name, not as its individual
         // pieces.
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -992,7 +992,7 @@ public class upKeepCalc : MonoBehaviour
             highQualityMetal += 2 * ammount;
             //TOTAL=22
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -1104,7 +1104,7 @@ public class upKeepCalc : MonoBehaviour
             highQualityMetal += 2 * ammount;
             //TOTAL=31
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
     }
@@ -1227,7 +1227,7 @@ public class upKeepCalc : MonoBehaviour
             highQualityMetal += 2 * ammount;
             //TOTAL=36
         }
-        text.text += string.Empty + ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
+        text.text += ammount + " " + typeTxt + "\n" + "(" + levelTxt + ")\n";
         UpdateTxt();
         ClosePanel();
     }
